@@ -1,0 +1,4 @@
+// The game's own enums; RootLevel uses none of them.
+namespace EnumCollection
+{
+}
